@@ -1,0 +1,92 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Microsoft.FSharp.Collections;
+using Microsoft.FSharp.Core;
+using System.Numerics;
+using App.Parsing;
+public static class ParseHelper {
+  public static Dictionary<string, Components.Component> components => Registry.ComponentsByName;
+  public static Dictionary<string, int> names => Registry.NamesToIndex;
+
+  /// <summary>
+  /// Returns the coefficient of the reactant whose species index is i, or 0 if none matches. An
+  /// unregistered name throws KeyNotFoundException.
+  /// </summary>
+  public static long applyToNameIdx(Dictionary<string, int> names, FSharpList<Tuple<long, string>> reactants, int i) {
+    var soln = ListModule.TryFind(tupledArg => names[tupledArg.Item2] == i, reactants);
+    return soln != null ? soln.Value.Item1 : 0;
+  }
+
+  /// <summary>
+  /// Builds dense coefficient vectors of length names.Count, one slot per species index. For
+  /// example, with three species and reactants [(2,"B")] where B is 1, the result is [0;2;0].
+  /// </summary>
+  public static Reactions.Reaction newRxn(Dictionary<string, int> names, long id, FSharpList<Tuple<long, string>> reactants, FSharpList<Tuple<long, string>> products, Tuple<long, long> rate) {
+    return new Reactions.Reaction((int)id, ListModule.Map(i => applyToNameIdx(names, reactants, i), SeqModule.ToList(Operators.CreateSequence(OperatorIntrinsics.RangeInt32(0, 1, names.Count - 1)))), ListModule.Map(i => applyToNameIdx(names, products, i), SeqModule.ToList(Operators.CreateSequence(OperatorIntrinsics.RangeInt32(0, 1, names.Count - 1)))), rate);
+  }
+
+  public static Components.Component makeComponent(string name, FSharpSet<Reactions.Reaction> reactions, FSharpSet<Tuple<FSharpSet<Components.Cond>, FSharpSet<Components.Cond>, bool>> invariants, FSharpSet<Tuple<FSharpSet<Components.Cond>, FSharpSet<Components.Cond>, bool>> goals, FSharpList<Tuple<FSharpSet<Components.Cond>, FSharpList<long>>> terminalNamed, FSharpList<FSharpSet<Components.SpeciesScale>> bounds) {
+    var rxnList = SetModule.ToList(reactions);
+    var terminals = ListModule.Map((tupledArg) => {
+       var k = tupledArg.Item1;
+       var v = tupledArg.Item2;
+       // Each terminal id must match a reaction in this component, or Find throws
+       // KeyNotFoundException.
+       return new Tuple<FSharpSet<Components.Cond>, FSharpList<Reactions.Reaction>>(k, ListModule.Map(id_1 => ListModule.Find(rxn => rxn.id == (int)id_1, rxnList), v));
+    }, terminalNamed);
+    var comp = new Components.Component(name, new FSharpSet<Reactions.Reaction>(reactions), new FSharpSet<Tuple<FSharpSet<Components.Cond>, FSharpSet<Components.Cond>, bool>>(invariants), new FSharpSet<Tuple<FSharpSet<Components.Cond>, FSharpSet<Components.Cond>, bool>>(goals), new FSharpSet<Tuple<FSharpSet<Components.Cond>, FSharpList<Reactions.Reaction>>>(terminals), bounds, null);
+    // Add throws on a duplicate component name, so each name registers once.
+    components.Add(name, comp);
+    return comp;
+  }
+
+  /// <summary>
+  /// Returns one set per species index. An unbounded species defaults to the single scale (1, i).
+  /// </summary>
+  public static FSharpList<FSharpSet<Components.SpeciesScale>> makeBounds(Dictionary<string, int> names, FSharpList<Tuple<string, FSharpList<Tuple<Components.SpeciesScale, Components.StartEnd>>>> boundSet) {
+    return ListModule.Map((i) => {
+       var inBounds = ListModule.Filter((tupledArg) => {
+          var k = tupledArg.Item1;
+          var v = tupledArg.Item2;
+          return names[k] == i;
+       }, boundSet);
+       // An empty F# list has a null TailOrNull, so this tests for no bounds entry.
+       if (inBounds.TailOrNull == null) {
+          return new FSharpSet<Components.SpeciesScale>(FSharpList<Components.SpeciesScale>.Cons(new Components.SpeciesScale(BigInteger.One, i), FSharpList<Components.SpeciesScale>.Empty));
+       } else {
+          // Only the first entry for a species is used. Later duplicates are ignored.
+          var start = inBounds.HeadOrDefault.Item2;
+          return new FSharpSet<Components.SpeciesScale>(ListModule.Map(tupledArg => tupledArg.Item1, start));
+       }
+    }, SeqModule.ToList(Operators.CreateSequence(OperatorIntrinsics.RangeInt32(0, 1, names.Count - 1))));
+  }
+
+  /// <summary>
+  /// Marks input species with -1 and all others with 0. Listing a name twice has no further effect.
+  /// </summary>
+  public static FSharpList<int> inputToList(FSharpList<string> inputs) {
+    var initList = ArrayModule.Replicate(names.Count, 0);
+    var inList = inputs;
+    while (!inList.IsEmpty) {
+       initList[names[inList.HeadOrDefault]] = -1;
+       inList = inList.TailOrNull;
+    }
+    return ArrayModule.ToList(initList);
+  }
+
+  [Serializable]
+  internal sealed class CondTermNegator : FSharpFunc<Components.CondTerm, Components.CondTerm> {
+    internal static readonly CondTermNegator Instance = new CondTermNegator();
+
+    internal CondTermNegator() {
+    }
+
+    /// <summary>
+    /// Flips only the sign of the multiplier. Boundary and modulus are kept as they are.
+    /// </summary>
+    public override Components.CondTerm Invoke(Components.CondTerm term) {
+      return new Components.CondTerm(new Components.SpeciesScale(term.speciesScale.multiplier * BigInteger.MinusOne, term.speciesScale.speciesId), term.boundary, term.modulus);
+    }
+  }
+}
