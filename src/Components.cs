@@ -43,6 +43,48 @@ public static partial class Components
     }
 
     /// <summary>
+    /// The rest of a Component's ordering once name and reactions tie, with the default generic
+    /// comparer.
+    /// </summary>
+    internal static int kn(Component component, Component other, Unit unitVar)
+    {
+        return ko(LanguagePrimitives.GenericComparer, component, other, unitVar);
+    }
+
+    /// <summary>
+    /// The rest of a Component's ordering once name and reactions tie: invariants, goals,
+    /// terminal, bounds, then children, each through comp.
+    /// </summary>
+    internal static int ko(IComparer comp, Component component, Component other, Unit unitVar)
+    {
+        int num = LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp, component.invariantSet, other.invariantSet);
+        if (num != 0)
+        {
+            return num;
+        }
+
+        num = LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp, component.goalSet, other.goalSet);
+        if (num != 0)
+        {
+            return num;
+        }
+
+        num = LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp, component.terminalSet, other.terminalSet);
+        if (num != 0)
+        {
+            return num;
+        }
+
+        num = component.boundSets.CompareTo(other.boundSets, comp);
+        if (num != 0)
+        {
+            return num;
+        }
+
+        return LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp, component.childPair, other.childPair);
+    }
+
+    /// <summary>
     /// Two-case union marking whether a term is read at the start (Init) or the reachable end
     /// (Reach) of a run. Cases are singletons, so reference and tag equality coincide; ordering
     /// follows the tag, placing Reach (0) before Init (1).
@@ -52,6 +94,12 @@ public static partial class Components
     [CompilationMapping(SourceConstructFlags.SumType)]
     public sealed class StartEnd : IEquatable<StartEnd>, IStructuralEquatable, IComparable<StartEnd>, System.IComparable, IStructuralComparable
     {
+        public static class Tags
+        {
+            public const int Reach = 0;
+            public const int Init = 1;
+        }
+
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         internal readonly int _tag;
 
@@ -452,6 +500,12 @@ public static partial class Components
     [CompilationMapping(SourceConstructFlags.SumType)]
     public sealed class Comparator : IEquatable<Comparator>, IStructuralEquatable, IComparable<Comparator>, System.IComparable, IStructuralComparable
     {
+        public static class Tags
+        {
+            public const int Eq = 0;
+            public const int LTE = 1;
+        }
+
         /// <summary>
         /// Two-case union: Eq for equality and LTE for less-than-or-equal; the tag values 0 and 1
         /// define the ordering Eq &lt; LTE.
