@@ -75,6 +75,40 @@ public static partial class Parser
   [CompilationMapping(SourceConstructFlags.SumType)]
   public sealed partial class nonTerminalId : IEquatable<nonTerminalId>, IStructuralEquatable, System.IComparable<nonTerminalId>, System.IComparable, IStructuralComparable
 {
+    public static class Tags
+    {
+        public const int NONTERM__startparse = 0;
+        public const int NONTERM_parse = 1;
+        public const int NONTERM_nameIdx = 2;
+        public const int NONTERM_componentList = 3;
+        public const int NONTERM_inputList = 4;
+        public const int NONTERM_component = 5;
+        public const int NONTERM_terminal = 6;
+        public const int NONTERM_terminalCaseList = 7;
+        public const int NONTERM_terminalCase = 8;
+        public const int NONTERM_rxnList = 9;
+        public const int NONTERM_bounds = 10;
+        public const int NONTERM_boundList = 11;
+        public const int NONTERM_bound = 12;
+        public const int NONTERM_speciesScaleList = 13;
+        public const int NONTERM_invariants = 14;
+        public const int NONTERM_goals = 15;
+        public const int NONTERM_goalSet = 16;
+        public const int NONTERM_goal = 17;
+        public const int NONTERM_condSet = 18;
+        public const int NONTERM_cond = 19;
+        public const int NONTERM_comparator = 20;
+        public const int NONTERM_termSet = 21;
+        public const int NONTERM_term = 22;
+        public const int NONTERM_speciesScale = 23;
+        public const int NONTERM_reactions = 24;
+        public const int NONTERM_reactionSet = 25;
+        public const int NONTERM_reaction = 26;
+        public const int NONTERM_rate = 27;
+        public const int NONTERM_speciesList = 28;
+        public const int NONTERM_countSpecies = 29;
+    }
+
     /// <summary>
     /// Set once by the constructor. Every Is property and every case index rests on this value.
     /// </summary>

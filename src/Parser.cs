@@ -6,8 +6,162 @@ using Microsoft.FSharp.Core;
 
 public static partial class Parser
 {
+    /// <summary>
+    /// Thrown when a rate's denominator is 0.
+    /// </summary>
+    [Serializable]
+    [CompilationMapping(SourceConstructFlags.Exception)]
+    public class ZeroDenominator : Exception
+    {
+    }
+
+    /// <summary>
+    /// Gives a declared species the next index, so the first name reduced gets 0; a name declared
+    /// twice throws.
+    /// </summary>
+    public static void addName(string name)
+    {
+        App.Parsing.Registry.NamesToIndex.Add(name, App.Parsing.Registry.NextIndex++);
+    }
+
+    /// <summary>
+    /// The index of a species name, read without its trailing prime; an undeclared name throws
+    /// KeyNotFoundException.
+    /// </summary>
+    public static int LookupNameIndex(string name)
+    {
+        return App.Parsing.Registry.NamesToIndex[name.TrimEnd('\'')];
+    }
+
+    [Serializable]
+    [DebuggerDisplay("{__DebugDisplay(),nq}")]
+    [CompilationMapping(SourceConstructFlags.SumType)]
     public partial class token : IEquatable<token>, IStructuralEquatable, IComparable<token>, IComparable, IStructuralComparable
     {
+        public static class Tags
+        {
+            public const int INPUT = 0;
+            public const int SPECIES = 1;
+            public const int TERMINAL = 2;
+            public const int BOUNDS = 3;
+            public const int LPAREN = 4;
+            public const int RPAREN = 5;
+            public const int COMMA = 6;
+            public const int IF = 7;
+            public const int AND = 8;
+            public const int THEN = 9;
+            public const int LTE = 10;
+            public const int MOD = 11;
+            public const int COMPONENTS = 12;
+            public const int NULL = 13;
+            public const int EOF = 14;
+            public const int ARROW = 15;
+            public const int PLUS = 16;
+            public const int END = 17;
+            public const int LBRACKET = 18;
+            public const int RBRACKET = 19;
+            public const int POINT = 20;
+            public const int DIV = 21;
+            public const int EQUAL = 22;
+            public const int COLIN = 23;
+            public const int REACTIONS = 24;
+            public const int INVARIANTS = 25;
+            public const int GOALS = 26;
+            public const int NamePrime = 27;
+            public const int Name = 28;
+            public const int Count = 29;
+        }
+
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        internal readonly int _tag;
+
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        internal static readonly token _unique_INPUT = new token(0);
+
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        internal static readonly token _unique_SPECIES = new token(1);
+
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        internal static readonly token _unique_TERMINAL = new token(2);
+
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        internal static readonly token _unique_BOUNDS = new token(3);
+
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        internal static readonly token _unique_LPAREN = new token(4);
+
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        internal static readonly token _unique_RPAREN = new token(5);
+
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        internal static readonly token _unique_COMMA = new token(6);
+
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        internal static readonly token _unique_IF = new token(7);
+
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        internal static readonly token _unique_AND = new token(8);
+
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        internal static readonly token _unique_THEN = new token(9);
+
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        internal static readonly token _unique_LTE = new token(10);
+
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        internal static readonly token _unique_MOD = new token(11);
+
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        internal static readonly token _unique_COMPONENTS = new token(12);
+
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        internal static readonly token _unique_NULL = new token(13);
+
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        internal static readonly token _unique_EOF = new token(14);
+
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        internal static readonly token _unique_ARROW = new token(15);
+
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        internal static readonly token _unique_PLUS = new token(16);
+
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        internal static readonly token _unique_END = new token(17);
+
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        internal static readonly token _unique_LBRACKET = new token(18);
+
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        internal static readonly token _unique_RBRACKET = new token(19);
+
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        internal static readonly token _unique_POINT = new token(20);
+
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        internal static readonly token _unique_DIV = new token(21);
+
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        internal static readonly token _unique_EQUAL = new token(22);
+
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        internal static readonly token _unique_COLIN = new token(23);
+
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        internal static readonly token _unique_REACTIONS = new token(24);
+
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        internal static readonly token _unique_INVARIANTS = new token(25);
+
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        internal static readonly token _unique_GOALS = new token(26);
+
+        [DebuggerNonUserCode]
+        internal token(int _tag)
+        {
+            this._tag = _tag;
+        }
+
         /// <summary>
         /// Case 0. Like every argument-free case through GOALS (case 26), this returns one shared
         /// instance. Repeated reads give the same object, and only those tokens can be matched by
@@ -706,7 +860,7 @@ public static partial class Parser
         [DebuggerNonUserCode]
         internal object __DebugDisplay()
         {
-            return PrintfModule.PrintFormatToString(new PrintfFormat<FSharpFunc<token, string>, Unit, string, string, string>("%+0.8A")).Invoke(this);
+            return ExtraTopLevelOperators.PrintFormatToString(new PrintfFormat<FSharpFunc<token, string>, Unit, string, string, string>("%+0.8A")).Invoke(this);
         }
 
         /// <summary>
@@ -716,7 +870,7 @@ public static partial class Parser
         /// </summary>
         public override string ToString()
         {
-            return PrintfModule.PrintFormatToString(new PrintfFormat<FSharpFunc<token, string>, Unit, string, string, token>("%+A")).Invoke(this);
+            return ExtraTopLevelOperators.PrintFormatToString(new PrintfFormat<FSharpFunc<token, string>, Unit, string, string, token>("%+A")).Invoke(this);
         }
     }
 }
