@@ -15,6 +15,19 @@ public static class SpecParse
     public override Parser.token Invoke(FSharp.Text.Lexing.LexBuffer<char> lexbuf) => Lexer.tokenize(lexbuf);
     internal static readonly SpecParse.LexerFunction Instance = new SpecParse.LexerFunction();
   }
+
+  /// <summary>
+  /// Reads the text of a spec: one mark per species index (-1 for an input, 0 for the others) and
+  /// the components in the order written. Each call starts with no species and no components.
+  /// </summary>
+  public static System.Tuple<Microsoft.FSharp.Collections.FSharpList<int>, Microsoft.FSharp.Collections.FSharpList<Components.Component>> parseSpec(string text)
+  {
+    App.Parsing.Registry.NamesToIndex.Clear();
+    App.Parsing.Registry.ComponentsByName.Clear();
+    App.Parsing.Registry.NextIndex = 0;
+    FSharp.Text.Lexing.LexBuffer<char> lexbuf = FSharp.Text.Lexing.LexBuffer<char>.FromString(text);
+    return Parser.parse(SpecParse.LexerFunction.Instance, lexbuf);
+  }
 }
 [CompilationMapping(SourceConstructFlags.Module)]
 public static class Lexer
