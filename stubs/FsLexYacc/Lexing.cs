@@ -32,7 +32,7 @@ namespace FSharp.Text.Lexing
     /// </summary>
     public sealed class UnicodeTables
     {
-        public const ushort NoState = ushort.MaxValue;
+        private const ushort NoState = ushort.MaxValue;
         private readonly ushort[][] trans;
         private readonly ushort[] accept;
 

@@ -19,7 +19,7 @@ namespace FSharp.Text.Parsing
         object GetInput(int i);
     }
 
-    public sealed class ParseErrorContext<tok>
+    public sealed class ParseErrorContext<TToken>
     {
         internal ParseErrorContext(string message)
         {
@@ -49,21 +49,21 @@ namespace FSharp.Text.Parsing
     /// gotos[state] holds pairs (nonterminal, next state); for each rule, ruleLengths has the
     /// number of its symbols and ruleNonTerminals the nonterminal it makes.
     /// </summary>
-    public sealed class Tables<tok>
+    public sealed class Tables<TToken>
     {
-        public const ushort ReduceBase = 0x8000;
-        public const ushort NoAction = ushort.MaxValue;
+        private const ushort ReduceBase = 0x8000;
+        private const ushort NoAction = ushort.MaxValue;
         private readonly ushort[][] actions;
         private readonly ushort[] immediateActions;
         private readonly ushort[][] gotos;
         private readonly ushort[] ruleLengths;
         private readonly ushort[] ruleNonTerminals;
         private readonly FSharpFunc<IParseState, object>[] reductions;
-        private readonly FSharpFunc<tok, int> tagOfToken;
-        private readonly FSharpFunc<tok, object> dataOfToken;
-        private readonly FSharpFunc<ParseErrorContext<tok>, Unit> parseError;
+        private readonly FSharpFunc<TToken, int> tagOfToken;
+        private readonly FSharpFunc<TToken, object> dataOfToken;
+        private readonly FSharpFunc<ParseErrorContext<TToken>, Unit> parseError;
 
-        public Tables(ushort[][] actions, ushort[] immediateActions, ushort[][] gotos, ushort[] ruleLengths, ushort[] ruleNonTerminals, FSharpFunc<IParseState, object>[] reductions, FSharpFunc<tok, int> tagOfToken, FSharpFunc<tok, object> dataOfToken, FSharpFunc<ParseErrorContext<tok>, Unit> parseError)
+        public Tables(ushort[][] actions, ushort[] immediateActions, ushort[][] gotos, ushort[] ruleLengths, ushort[] ruleNonTerminals, FSharpFunc<IParseState, object>[] reductions, FSharpFunc<TToken, int> tagOfToken, FSharpFunc<TToken, object> dataOfToken, FSharpFunc<ParseErrorContext<TToken>, Unit> parseError)
         {
             this.actions = actions;
             this.immediateActions = immediateActions;
@@ -100,11 +100,11 @@ namespace FSharp.Text.Parsing
         /// Parses from startState, reading tokens from lexer only when a state needs one, and
         /// returns the value that the start rule's reduction carries out in Accept.
         /// </summary>
-        public object Interpret(FSharpFunc<LexBuffer<char>, tok> lexer, LexBuffer<char> lexbuf, int startState)
+        public object Interpret(FSharpFunc<LexBuffer<char>, TToken> lexer, LexBuffer<char> lexbuf, int startState)
         {
             var states = new List<int> { startState };
             var parseState = new ParseState();
-            tok token = default;
+            TToken token = default;
             bool haveToken = false;
             while (true)
             {
@@ -120,7 +120,7 @@ namespace FSharp.Text.Parsing
                     action = Find(actions[state], tagOfToken.Invoke(token));
                     if (action == NoAction)
                     {
-                        var context = new ParseErrorContext<tok>($"syntax error at {token}");
+                        var context = new ParseErrorContext<TToken>($"syntax error at {token}");
                         parseError.Invoke(context);
                         throw new Exception(context.Message);
                     }
