@@ -15,8 +15,7 @@ public class ParserTests
     static string Spec(string reactions = "1: X -> Y", string invariants = "X = 0;", string goals = "X' = 0;", string terminal = "1", string bounds = "X <= 1") =>
         $"species: X Y; input: X; components [ C: reactions: {reactions} invariants: {invariants} goals: {goals} terminal: {terminal} bounds: {bounds} ];";
 
-    static Component One(string reactions = "1: X -> Y", string invariants = "X = 0;", string goals = "X' = 0;", string terminal = "1", string bounds = "X <= 1") =>
-        SpecParse.parseSpec(Spec(reactions, invariants, goals, terminal, bounds)).Item2.Head;
+    static Component One(string text) => SpecParse.parseSpec(text).Item2.Head;
 
     static SpeciesScale Scale(int mul, int species) => new SpeciesScale(new BigInteger(mul), species);
 
@@ -54,13 +53,13 @@ public class ParserTests
     [InlineData("2/4", 1, 2)]
     public void RatesAreReducedFractions(string rate, long numerator, long denominator)
     {
-        Assert.Equal(Tuple.Create(numerator, denominator), One(reactions: $"1: X ->[{rate}] Y").reactions.Single().rate);
+        Assert.Equal(Tuple.Create(numerator, denominator), One(Spec(reactions: $"1: X ->[{rate}] Y")).reactions.Single().rate);
     }
 
     [Fact]
     public void AConditionKeepsItsRightSideNegated()
     {
-        var cond = One(invariants: "X' <= 2 Y mod 3;").invariants.Single().Item2.Single();
+        var cond = One(Spec(invariants: "X' <= 2 Y mod 3;")).invariants.Single().Item2.Single();
         Assert.Equal(Comparator.LTE, cond.comp);
         Assert.Equal(new[] { new CondTerm(Scale(-2, 0), StartEnd.Init, 3), new CondTerm(Scale(1, 1), StartEnd.Reach, 0) }, cond.terms);
     }
@@ -68,16 +67,16 @@ public class ParserTests
     [Fact]
     public void ACountBeforeANameScalesIt()
     {
-        Assert.Equal(new[] { new[] { Scale(1, 0) }, new[] { Scale(2, 0), Scale(3, -1) } }, One(bounds: "X <= 2 Y 3").bounds.Select(s => s.ToArray()));
+        Assert.Equal(new[] { new[] { Scale(1, 0) }, new[] { Scale(2, 0), Scale(3, -1) } }, One(Spec(bounds: "X <= 2 Y 3")).bounds.Select(s => s.ToArray()));
     }
 
     [Fact]
     public void SetsOrderReactionsByIdAndComponentsFieldByField()
     {
-        Assert.Equal(new[] { 1, 2 }, One(reactions: "2: X -> Y, 1: Y -> X").reactions.Select(r => r.id));
+        Assert.Equal(new[] { 1, 2 }, One(Spec(reactions: "2: X -> Y, 1: Y -> X")).reactions.Select(r => r.id));
         // Invariants are compared before goals.
-        var first = One(invariants: "X = 0;", goals: "X <= 0;");
-        var second = One(invariants: "X <= 0;", goals: "X = 0;");
+        var first = One(Spec(invariants: "X = 0;", goals: "X <= 0;"));
+        var second = One(Spec(invariants: "X <= 0;", goals: "X = 0;"));
         Assert.True(first.CompareTo(second) < 0);
         Assert.True(second.CompareTo(first) > 0);
     }
@@ -99,20 +98,21 @@ public class ParserTests
     [Fact]
     public void EachFaultEndsInItsException()
     {
-        Assert.Contains("TERMINAL", Assert.Throws<Exception>(() => One(goals: "X' = 0")).Message);
-        Assert.Throws<KeyNotFoundException>(() => One(reactions: "1: W -> Y"));
-        Assert.Throws<KeyNotFoundException>(() => One(goals: "W' = 0;"));
-        Assert.Throws<KeyNotFoundException>(() => One(terminal: "2"));
-        Assert.Throws<Parser.ZeroDenominator>(() => One(reactions: "1: X ->[1/0] Y"));
+        Assert.Contains("TERMINAL", Assert.Throws<Exception>(() => One(Spec(goals: "X' = 0"))).Message);
+        Assert.Throws<KeyNotFoundException>(() => One(Spec(reactions: "1: W -> Y")));
+        Assert.Throws<KeyNotFoundException>(() => One(Spec(goals: "W' = 0;")));
+        Assert.Throws<KeyNotFoundException>(() => One(Spec(terminal: "2")));
+        Assert.Throws<Parser.ZeroDenominator>(() => One(Spec(reactions: "1: X ->[1/0] Y")));
         Assert.Throws<KeyNotFoundException>(() => SpecParse.parseSpec(Spec() + " components [ D: components(C, E) invariants: X = 0; ];"));
-        Assert.Throws<ArgumentException>(() => SpecParse.parseSpec(Spec() + Spec().Substring(Spec().IndexOf("components"))));
+        var spec = Spec();
+        Assert.Throws<ArgumentException>(() => SpecParse.parseSpec(spec + spec.Substring(spec.IndexOf("components"))));
         Assert.Throws<ArgumentException>(() => SpecParse.parseSpec(Spec().Replace("species: X Y", "species: X Y X")));
     }
 
     [Fact]
     public void UnionsAndParsedComponentsPrint()
     {
-        var text = One(goals: "X' <= 1;").ToString();
+        var text = One(Spec(goals: "X' <= 1;")).ToString();
         Assert.Contains("startEnd = Reach", text);
         Assert.Contains("comp = LTE", text);
         Assert.Equal("Count 42L", Parser.token.NewCount(42).ToString());
