@@ -285,9 +285,9 @@ public static partial class Parser
         {
             long whole = (long)parseState.GetInput(1);
             long fraction = (long)parseState.GetInput(3);
-            // The digits after the point arrive as a number, so leading zeros are lost: 1.05 is
-            // read as 1.5.
-            long scale = (long)Math.Pow(10, fraction.ToString().Length);
+            // The digits after the point are counted as written, leading zeros included, so 1.05 is
+            // read as 105/100.
+            long scale = (long)Math.Pow(10, parseState.InputEndPosition(3).AbsoluteOffset - parseState.InputStartPosition(3).AbsoluteOffset);
             FSharpOption<Tuple<long, long>> value = Rationals.fromInts(whole * scale + fraction, scale);
             Tuple<long, long> rate;
             if (value != null)

@@ -1,10 +1,23 @@
 // Stand-in for the lexing part of the FsLexYacc runtime, which the NuGet registry here does not
-// serve. It holds only what the spec parser calls: a LexBuffer over a string and a DFA interpreter
-// over the lexer's tables.
+// serve. It holds only what the spec parser calls: a LexBuffer over a string, a DFA interpreter
+// over the lexer's tables and the Position of a symbol in the input.
 using System;
 
 namespace FSharp.Text.Lexing
 {
+    /// <summary>
+    /// A place in the input, as its offset from the start.
+    /// </summary>
+    public readonly struct Position
+    {
+        public Position(int absoluteOffset)
+        {
+            AbsoluteOffset = absoluteOffset;
+        }
+
+        public int AbsoluteOffset { get; }
+    }
+
     /// <summary>
     /// Input being tokenized, with the bounds of the lexeme matched last.
     /// </summary>

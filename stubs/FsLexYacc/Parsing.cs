@@ -17,6 +17,16 @@ namespace FSharp.Text.Parsing
         /// The value of the i-th symbol of the rule, counting from 1.
         /// </summary>
         object GetInput(int i);
+
+        /// <summary>
+        /// Where the i-th symbol of the rule starts in the input, counting from 1.
+        /// </summary>
+        Position InputStartPosition(int i);
+
+        /// <summary>
+        /// Where the i-th symbol of the rule ends in the input, counting from 1.
+        /// </summary>
+        Position InputEndPosition(int i);
     }
 
     public sealed class ParseErrorContext<TToken>
@@ -79,9 +89,15 @@ namespace FSharp.Text.Parsing
         private sealed class ParseState : IParseState
         {
             internal readonly List<object> Values = new List<object>();
+            internal readonly List<Position> Starts = new List<Position>();
+            internal readonly List<Position> Ends = new List<Position>();
             internal int RuleStart;
 
             public object GetInput(int i) => Values[RuleStart + i - 1];
+
+            public Position InputStartPosition(int i) => Starts[RuleStart + i - 1];
+
+            public Position InputEndPosition(int i) => Ends[RuleStart + i - 1];
         }
 
         private static ushort Find(ushort[] pairs, int key)
@@ -128,6 +144,8 @@ namespace FSharp.Text.Parsing
                     {
                         states.Add(action);
                         parseState.Values.Add(dataOfToken.Invoke(token));
+                        parseState.Starts.Add(new Position(lexbuf.LexemeStart));
+                        parseState.Ends.Add(new Position(lexbuf.LexemeEnd));
                         haveToken = false;
                         continue;
                     }
@@ -144,10 +162,15 @@ namespace FSharp.Text.Parsing
                 {
                     return accept.Result;
                 }
+                Position start = parseState.Starts[parseState.RuleStart], end = parseState.Ends[parseState.Ends.Count - 1];
                 states.RemoveRange(states.Count - length, length);
                 parseState.Values.RemoveRange(parseState.RuleStart, length);
+                parseState.Starts.RemoveRange(parseState.RuleStart, length);
+                parseState.Ends.RemoveRange(parseState.RuleStart, length);
                 states.Add(Find(gotos[states[states.Count - 1]], ruleNonTerminals[action]));
                 parseState.Values.Add(value);
+                parseState.Starts.Add(start);
+                parseState.Ends.Add(end);
             }
         }
     }

@@ -50,6 +50,7 @@ public class ParserTests
     [InlineData("3", 3, 1)]
     [InlineData("3.", 3, 1)]
     [InlineData("0.25", 1, 4)]
+    [InlineData("1.05", 21, 20)]
     [InlineData("2/4", 1, 2)]
     public void RatesAreReducedFractions(string rate, long numerator, long denominator)
     {
