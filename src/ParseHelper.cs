@@ -11,12 +11,12 @@ public static class ParseHelper {
   public static Dictionary<string, int> names => Registry.NamesToIndex;
 
   /// <summary>
-  /// Returns the coefficient of the reactant whose species index is i, or 0 if none matches. An
-  /// unregistered name throws KeyNotFoundException.
+  /// Returns the sum of the coefficients of the reactants whose species index is i, so X + X gives
+  /// 2, or 0 if none matches. An unregistered name throws KeyNotFoundException.
   /// </summary>
   public static long applyToNameIdx(Dictionary<string, int> names, FSharpList<Tuple<long, string>> reactants, int i) {
-    var soln = ListModule.TryFind(FSharpFunc<Tuple<long, string>, bool>.FromConverter(tupledArg => names[tupledArg.Item2] == i), reactants);
-    return soln != null ? soln.Value.Item1 : 0;
+    var soln = ListModule.Filter(FSharpFunc<Tuple<long, string>, bool>.FromConverter(tupledArg => names[tupledArg.Item2] == i), reactants);
+    return soln.Sum(tupledArg => tupledArg.Item1);
   }
 
   /// <summary>

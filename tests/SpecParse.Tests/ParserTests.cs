@@ -69,6 +69,7 @@ public class ParserTests
     public void ACountBeforeANameScalesIt()
     {
         Assert.Equal(new[] { new[] { Scale(1, 0) }, new[] { Scale(2, 0), Scale(3, -1) } }, One(Spec(bounds: "X <= 2 Y 3")).bounds.Select(s => s.ToArray()));
+        Assert.Equal(new[] { 0L, 3L }, One(Spec(reactions: "1: X + 2 X -> Y")).reactions.Single().reactants);
     }
 
     [Fact]
