@@ -45,7 +45,7 @@ public static class Lexer
   {
     get
     {
-      return App.Parsing.h.gy;
+      return App.Parsing.LexerTables.trans;
     }
   }
   [CompilationMapping(SourceConstructFlags.Value)]
@@ -53,7 +53,7 @@ public static class Lexer
   {
     get
     {
-      return App.Parsing.h.gz;
+      return App.Parsing.LexerTables.actions;
     }
   }
   [CompilationMapping(SourceConstructFlags.Value)]
@@ -61,7 +61,7 @@ public static class Lexer
   {
     get
     {
-      return App.Parsing.h.ha;
+      return App.Parsing.LexerTables._fslex_tables;
     }
   }
   public static A _fslex_dummy<A>()

@@ -1,10 +1,10 @@
 namespace App.Parsing {
   /// <summary>
-  /// The lexer's DFA in the form UnicodeTables reads: gy holds each state's transitions, gz the
-  /// rule each state accepts (the lower rule where a keyword is also a name).
+  /// The lexer's DFA in the form UnicodeTables reads: trans holds each state's transitions,
+  /// actions the rule each state accepts (the lower rule where a keyword is also a name).
   /// </summary>
-  internal static class h {
-    internal static readonly ushort[][] gy = new ushort[][] {
+  internal static class LexerTables {
+    internal static readonly ushort[][] trans = new ushort[][] {
       new ushort[] { 81, 0, 0, 88, 9, 10, 3, 13, 13, 3, 32, 32, 3, 40, 40, 91, 41, 41, 92, 43, 43, 87, 44, 44, 93, 45, 45, 76, 46, 46, 84, 47, 47, 85, 48, 57, 80, 58, 58, 90, 59, 59, 89, 60, 60, 78, 61, 61, 86, 65, 90, 1, 91, 91, 82, 93, 93, 83, 97, 97, 25, 98, 98, 57, 99, 99, 63, 100, 102, 1, 103, 103, 45, 104, 104, 1, 105, 105, 8, 106, 108, 1, 109, 109, 73, 110, 110, 4, 111, 113, 1, 114, 114, 28, 115, 115, 13, 116, 116, 21, 117, 122, 1 },
       new ushort[] { 65535, 39, 39, 2, 48, 57, 1, 65, 90, 1, 95, 95, 1, 97, 122, 1 },
       new ushort[] { 65535 },
@@ -100,7 +100,7 @@ namespace App.Parsing {
       new ushort[] { 65535 },
       new ushort[] { 65535 }
     };
-    internal static readonly ushort[] gz = new ushort[] { 65535, 17, 16, 0, 17, 17, 17, 1, 17, 17, 17, 17, 3, 17, 17, 17, 17, 17, 17, 4, 5, 17, 17, 17, 6, 17, 17, 7, 17, 17, 17, 17, 17, 17, 17, 17, 8, 17, 17, 17, 17, 17, 17, 17, 9, 17, 17, 17, 17, 10, 17, 17, 17, 17, 17, 17, 11, 17, 17, 17, 17, 17, 12, 17, 17, 17, 17, 17, 17, 17, 17, 17, 13, 17, 17, 15, 65535, 2, 65535, 14, 23, 25, 18, 19, 20, 21, 22, 24, 26, 27, 28, 29, 30, 31 };
-    internal static readonly FSharp.Text.Lexing.UnicodeTables ha = new FSharp.Text.Lexing.UnicodeTables(gy, gz);
+    internal static readonly ushort[] actions = new ushort[] { 65535, 17, 16, 0, 17, 17, 17, 1, 17, 17, 17, 17, 3, 17, 17, 17, 17, 17, 17, 4, 5, 17, 17, 17, 6, 17, 17, 7, 17, 17, 17, 17, 17, 17, 17, 17, 8, 17, 17, 17, 17, 17, 17, 17, 9, 17, 17, 17, 17, 10, 17, 17, 17, 17, 17, 17, 11, 17, 17, 17, 17, 17, 12, 17, 17, 17, 17, 17, 17, 17, 17, 17, 13, 17, 17, 15, 65535, 2, 65535, 14, 23, 25, 18, 19, 20, 21, 22, 24, 26, 27, 28, 29, 30, 31 };
+    internal static readonly FSharp.Text.Lexing.UnicodeTables _fslex_tables = new FSharp.Text.Lexing.UnicodeTables(trans, actions);
   }
 }
