@@ -46,16 +46,16 @@ public static partial class Components
     /// The rest of a Component's ordering once name and reactions tie, with the default generic
     /// comparer.
     /// </summary>
-    internal static int kn(Component component, Component other, Unit unitVar)
+    internal static int CompareRemainingFields(Component component, Component other, Unit unitVar)
     {
-        return ko(LanguagePrimitives.GenericComparer, component, other, unitVar);
+        return CompareRemainingFieldsWith(LanguagePrimitives.GenericComparer, component, other, unitVar);
     }
 
     /// <summary>
     /// The rest of a Component's ordering once name and reactions tie: invariants, goals,
     /// terminal, bounds, then children, each through comp.
     /// </summary>
-    internal static int ko(IComparer comp, Component component, Component other, Unit unitVar)
+    internal static int CompareRemainingFieldsWith(IComparer comp, Component component, Component other, Unit unitVar)
     {
         int num = LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp, component.invariantSet, other.invariantSet);
         if (num != 0)
@@ -1229,10 +1229,10 @@ public static partial class Components
                         return num2;
                     }
 
-                    // Ties on name and reactions are broken by Components.kn, which receives the
-                    // default generic comparer implicitly; the structural overload below passes
-                    // its own comparer to Components.ko instead.
-                    return Components.kn(this, obj, (Unit)null);
+                    // Ties on name and reactions are broken by Components.CompareRemainingFields,
+                    // which receives the default generic comparer implicitly; the structural
+                    // overload below passes its own comparer to CompareRemainingFieldsWith instead.
+                    return Components.CompareRemainingFields(this, obj, (Unit)null);
                 }
 
                 return 1;
@@ -1284,7 +1284,7 @@ public static partial class Components
                         return num2;
                     }
 
-                    return Components.ko(comp, this, other, (Unit)null);
+                    return Components.CompareRemainingFieldsWith(comp, this, other, (Unit)null);
                 }
 
                 return 1;
