@@ -159,10 +159,8 @@ public static partial class Components
             {
                 if (obj != null)
                 {
-                    int tag = _tag;
-                    int tag2 = obj._tag;
-                    int num = tag;
-                    int num2 = tag2;
+                    int num = _tag;
+                    int num2 = obj._tag;
                     if (num != num2)
                     {
                         // Tags are only 0 or 1, so the subtraction cannot overflow; the sign alone
@@ -200,12 +198,10 @@ public static partial class Components
             StartEnd other = (StartEnd)obj;
             if (this != null)
             {
-                if ((StartEnd)obj != null)
+                if (other != null)
                 {
-                    int tag = _tag;
-                    int tag2 = other._tag;
-                    int num = tag;
-                    int num2 = tag2;
+                    int num = _tag;
+                    int num2 = other._tag;
                     if (num != num2)
                     {
                         return num - num2;
@@ -217,7 +213,7 @@ public static partial class Components
                 return 1;
             }
 
-            if ((StartEnd)obj != null)
+            if (other != null)
             {
                 return -1;
             }
@@ -253,10 +249,8 @@ public static partial class Components
             {
                 if (obj is StartEnd other)
                 {
-                    int tag = _tag;
-                    int tag2 = other._tag;
-                    int num = tag;
-                    int num2 = tag2;
+                    int num = _tag;
+                    int num2 = other._tag;
                     return num == num2;
                 }
 
@@ -275,10 +269,8 @@ public static partial class Components
             {
                 if (obj != null)
                 {
-                    int tag = _tag;
-                    int tag2 = obj._tag;
-                    int num = tag;
-                    int num2 = tag2;
+                    int num = _tag;
+                    int num2 = obj._tag;
                     return num == num2;
                 }
 
@@ -382,7 +374,7 @@ public static partial class Components
             SpeciesScale other = (SpeciesScale)obj;
             if (this != null)
             {
-                if ((SpeciesScale)obj != null)
+                if (other != null)
                 {
                     int num = LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp, multiplier, other.multiplier);
                     if (num < 0)
@@ -403,7 +395,7 @@ public static partial class Components
                 return 1;
             }
 
-            if ((SpeciesScale)obj != null)
+            if (other != null)
             {
                 return -1;
             }
@@ -569,10 +561,8 @@ public static partial class Components
             {
                 if (obj != null)
                 {
-                    int tag = _tag;
-                    int tag2 = obj._tag;
-                    int num = tag;
-                    int num2 = tag2;
+                    int num = _tag;
+                    int num2 = obj._tag;
                     if (num != num2)
                     {
                         return num - num2;
@@ -606,12 +596,10 @@ public static partial class Components
             Comparator other = (Comparator)obj;
             if (this != null)
             {
-                if ((Comparator)obj != null)
+                if (other != null)
                 {
-                    int tag = _tag;
-                    int tag2 = other._tag;
-                    int num = tag;
-                    int num2 = tag2;
+                    int num = _tag;
+                    int num2 = other._tag;
                     if (num != num2)
                     {
                         return num - num2;
@@ -623,7 +611,7 @@ public static partial class Components
                 return 1;
             }
 
-            if ((Comparator)obj != null)
+            if (other != null)
             {
                 return -1;
             }
@@ -659,10 +647,8 @@ public static partial class Components
             {
                 if (obj is Comparator other)
                 {
-                    int tag = _tag;
-                    int tag2 = other._tag;
-                    int num = tag;
-                    int num2 = tag2;
+                    int num = _tag;
+                    int num2 = other._tag;
                     return num == num2;
                 }
 
@@ -680,10 +666,8 @@ public static partial class Components
             {
                 if (obj != null)
                 {
-                    int tag = _tag;
-                    int tag2 = obj._tag;
-                    int num = tag;
-                    int num2 = tag2;
+                    int num = _tag;
+                    int num2 = obj._tag;
                     return num == num2;
                 }
 
@@ -806,7 +790,7 @@ public static partial class Components
             CondTerm other = (CondTerm)obj;
             if (this != null)
             {
-                if ((CondTerm)obj != null)
+                if (other != null)
                 {
                     int num = speciesScale.CompareTo(other.speciesScale, comp);
                     if (num < 0)
@@ -838,7 +822,7 @@ public static partial class Components
                 return 1;
             }
 
-            if ((CondTerm)obj != null)
+            if (other != null)
             {
                 return -1;
             }
@@ -880,7 +864,7 @@ public static partial class Components
                 {
                     if (speciesScale.Equals(condTerm.speciesScale, comp))
                     {
-                        if (boundary.Equals((object)condTerm.boundary, comp))
+                        if (boundary.Equals(condTerm.boundary, comp))
                         {
                             return modulus == condTerm.modulus;
                         }
@@ -1016,7 +1000,7 @@ public static partial class Components
             Cond other = (Cond)obj;
             if (this != null)
             {
-                if ((Cond)obj != null)
+                if (other != null)
                 {
                     int num = LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp, termSet, other.termSet);
                     if (num < 0)
@@ -1035,7 +1019,7 @@ public static partial class Components
                 return 1;
             }
 
-            if ((Cond)obj != null)
+            if (other != null)
             {
                 return -1;
             }
@@ -1232,7 +1216,7 @@ public static partial class Components
                     // Ties on name and reactions are broken by Components.CompareRemainingFields,
                     // which receives the default generic comparer implicitly; the structural
                     // overload below passes its own comparer to CompareRemainingFieldsWith instead.
-                    return Components.CompareRemainingFields(this, obj, (Unit)null);
+                    return Components.CompareRemainingFields(this, obj, null);
                 }
 
                 return 1;
@@ -1260,7 +1244,7 @@ public static partial class Components
             Component other = (Component)obj;
             if (this != null)
             {
-                if ((Component)obj != null)
+                if (other != null)
                 {
                     int num = string.CompareOrdinal(label, other.label);
                     if (num < 0)
@@ -1284,13 +1268,13 @@ public static partial class Components
                         return num2;
                     }
 
-                    return Components.CompareRemainingFieldsWith(comp, this, other, (Unit)null);
+                    return Components.CompareRemainingFieldsWith(comp, this, other, null);
                 }
 
                 return 1;
             }
 
-            if ((Component)obj != null)
+            if (other != null)
             {
                 return -1;
             }
@@ -1304,7 +1288,7 @@ public static partial class Components
         {
             if (this != null)
             {
-                return Components.ComputeComponentHash(comp, this, (Unit)null);
+                return Components.ComputeComponentHash(comp, this, null);
             }
 
             return 0;
