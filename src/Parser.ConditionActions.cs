@@ -536,10 +536,10 @@ public static partial class Parser
     internal static readonly Parser.MakeCondTermAtZero MakeCondTermAtZeroInstance = new Parser.MakeCondTermAtZero();
   }
   [global::System.Serializable]
-  internal sealed partial class PlaceholderParseAction : global::Microsoft.FSharp.Core.FSharpFunc<global::FSharp.Text.Parsing.IParseState, object>
+  internal sealed partial class ReachScaleFromLong : global::Microsoft.FSharp.Core.FSharpFunc<global::FSharp.Text.Parsing.IParseState, object>
   {
     [global::System.Diagnostics.DebuggerNonUserCode]
-    internal PlaceholderParseAction()
+    internal ReachScaleFromLong()
     {
     }
   }

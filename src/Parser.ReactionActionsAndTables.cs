@@ -8,7 +8,7 @@ using Microsoft.FSharp.Core;
 public static partial class Parser
 {
     // count name  ->  reach target
-    internal sealed partial class PlaceholderParseAction : FSharpFunc<IParseState, object>
+    internal sealed partial class ReachScaleFromLong : FSharpFunc<IParseState, object>
     {
         public override object Invoke(IParseState parseState)
         {
@@ -26,7 +26,7 @@ public static partial class Parser
         /// <summary>
         /// The action keeps no state, so one shared instance serves every reduction.
         /// </summary>
-        internal static readonly PlaceholderParseAction Instance = new PlaceholderParseAction();
+        internal static readonly ReachScaleFromLong Instance = new ReachScaleFromLong();
     }
 
     // name  ->  reach target with count 1
@@ -275,9 +275,9 @@ public static partial class Parser
     }
 
     [Serializable]
-    internal sealed partial class ParseActionPlaceholder : FSharpFunc<IParseState, object>
+    internal sealed partial class RationalFromDecimal : FSharpFunc<IParseState, object>
     {
-        internal ParseActionPlaceholder()
+        internal RationalFromDecimal()
         {
         }
 
@@ -301,7 +301,7 @@ public static partial class Parser
             return rate;
         }
 
-        internal static readonly ParseActionPlaceholder Instance = new ParseActionPlaceholder();
+        internal static readonly RationalFromDecimal Instance = new RationalFromDecimal();
     }
 
     // numerator / denominator
@@ -795,7 +795,7 @@ public static partial class Parser
         SingleCondTermSet.SingleCondTermSetInstance,
         MakeCondTermWithOffset.MakeCondTermWithOffsetInstance,
         MakeCondTermAtZero.MakeCondTermAtZeroInstance,
-        PlaceholderParseAction.Instance,
+        ReachScaleFromLong.Instance,
         ReachScaleFromString.Instance,
         InitScaleFromLong.Instance,
         InitScaleFromString.Instance,
@@ -807,7 +807,7 @@ public static partial class Parser
         NewReactionWithRate.Instance,
         RationalFromLong.Instance,
         RationalFromInteger.Instance,
-        ParseActionPlaceholder.Instance,
+        RationalFromDecimal.Instance,
         RationalFromFraction.Instance,
         EmptyNameList.Instance,
         SingleNameList.Instance,
