@@ -173,20 +173,17 @@ public static partial class Parser
 
         /// <summary>
         /// GetInput is 1-based and counts every symbol of the rule, including punctuation tokens,
-        /// so indexes 3, 7 and 9 follow the grammar's symbol layout; adding or removing a symbol in
+        /// so indexes 7 and 9 follow the grammar's symbol layout; adding or removing a symbol in
         /// the rule shifts them all.
         /// </summary>
         public override object Invoke(IParseState parseState)
         {
-            // Symbol 3 carries no value; the cast only checks that the production still has a
-            // unit-valued symbol at that place.
-            _ = (Unit)parseState.GetInput(3);
-            var goals2 = UnboxGeneric<FSharpList<string>>(parseState.GetInput(7));
-            var init = UnboxGeneric<FSharpList<Components.Component>>(parseState.GetInput(9));
-            // Goal names arrive as strings and are turned into the integer marks stored in the
-            // first half of the result, so the result holds no goal names.
-            var marks = ParseHelper.inputToList(goals2);
-            return new Tuple<FSharpList<int>, FSharpList<Components.Component>>(marks, init);
+            var inputs = UnboxGeneric<FSharpList<string>>(parseState.GetInput(7));
+            var components = UnboxGeneric<FSharpList<Components.Component>>(parseState.GetInput(9));
+            // Input names arrive as strings and are turned into the integer marks stored in the
+            // first half of the result, so the result holds no input names.
+            var marks = ParseHelper.inputToList(inputs);
+            return new Tuple<FSharpList<int>, FSharpList<Components.Component>>(marks, components);
         }
 
         internal static readonly SpeciesComponentPair Instance = new SpeciesComponentPair();
@@ -205,11 +202,8 @@ public static partial class Parser
         /// </summary>
         public override object Invoke(IParseState parseState)
         {
-            var an = (string)parseState.GetInput(1);
-            // Symbol 2 is a separator token with no value; it only fixes where the name sits in
-            // the rule.
-            _ = (Unit)parseState.GetInput(2);
-            addName(an);
+            var name = (string)parseState.GetInput(1);
+            addName(name);
             return null!;
         }
 
@@ -229,8 +223,8 @@ public static partial class Parser
         /// </summary>
         public override object Invoke(IParseState parseState)
         {
-            var an = (string)parseState.GetInput(1);
-            addName(an);
+            var name = (string)parseState.GetInput(1);
+            addName(name);
             return null!;
         }
 
@@ -250,9 +244,9 @@ public static partial class Parser
         /// </summary>
         public override object Invoke(IParseState parseState)
         {
-            var an = UnboxGeneric<Components.Component>(parseState.GetInput(3));
-            var rn = UnboxGeneric<FSharpList<Components.Component>>(parseState.GetInput(6));
-            return FSharpList<Components.Component>.Cons(an, rn);
+            var component = UnboxGeneric<Components.Component>(parseState.GetInput(3));
+            var rest = UnboxGeneric<FSharpList<Components.Component>>(parseState.GetInput(6));
+            return FSharpList<Components.Component>.Cons(component, rest);
         }
 
         internal static readonly PrependComponent Instance = new PrependComponent();
@@ -269,8 +263,8 @@ public static partial class Parser
         {
             // Base case of the component list; a list therefore always has at least one component,
             // never zero.
-            var an = UnboxGeneric<Components.Component>(parseState.GetInput(3));
-            return FSharpList<Components.Component>.Cons(an, FSharpList<Components.Component>.Empty);
+            var component = UnboxGeneric<Components.Component>(parseState.GetInput(3));
+            return FSharpList<Components.Component>.Cons(component, FSharpList<Components.Component>.Empty);
         }
 
         internal static readonly SingleComponentList Instance = new SingleComponentList();
@@ -284,14 +278,14 @@ public static partial class Parser
         }
 
         /// <summary>
-        /// Right-recursive goal list: symbol 1 is the name and symbol 2 is the rest, so names stay
+        /// Right-recursive input list: symbol 1 is the name and symbol 2 is the rest, so names stay
         /// in written order and duplicates are kept.
         /// </summary>
         public override object Invoke(IParseState parseState)
         {
-            var an = (string)parseState.GetInput(1);
-            var rn = UnboxGeneric<FSharpList<string>>(parseState.GetInput(2));
-            return FSharpList<string>.Cons(an, rn);
+            var name = (string)parseState.GetInput(1);
+            var rest = UnboxGeneric<FSharpList<string>>(parseState.GetInput(2));
+            return FSharpList<string>.Cons(name, rest);
         }
 
         internal static readonly PrependString Instance = new PrependString();
@@ -306,8 +300,8 @@ public static partial class Parser
 
         public override object Invoke(IParseState parseState)
         {
-            var an = (string)parseState.GetInput(1);
-            return FSharpList<string>.Cons(an, FSharpList<string>.Empty);
+            var name = (string)parseState.GetInput(1);
+            return FSharpList<string>.Cons(name, FSharpList<string>.Empty);
         }
 
         internal static readonly SingleStringList Instance = new SingleStringList();
@@ -321,23 +315,23 @@ public static partial class Parser
         }
 
         /// <summary>
-        /// Symbol 2 is skipped because it carries no value; symbols 3 to 7 must hold reactions, two
-        /// condition sets, count bounds and scales in that order, since makeComponent takes them
-        /// positionally.
+        /// Symbol 2 is skipped because it carries no value; symbols 3 to 7 must hold reactions,
+        /// invariants, goals, terminal cases and bounds in that order, since makeComponent takes
+        /// them positionally.
         /// </summary>
         public override object Invoke(IParseState parseState)
         {
-            var an = (string)parseState.GetInput(1);
+            var name = (string)parseState.GetInput(1);
             var reactions = UnboxGeneric<FSharpSet<Reactions.Reaction>>(parseState.GetInput(3));
             // Each entry pairs two condition sets with a flag; the sets are F# sets, so identical
             // entries written twice collapse into one.
-            var ln = UnboxGeneric<FSharpSet<Tuple<FSharpSet<Components.Cond>, FSharpSet<Components.Cond>, bool>>>(parseState.GetInput(4));
-            var rln = UnboxGeneric<FSharpSet<Tuple<FSharpSet<Components.Cond>, FSharpSet<Components.Cond>, bool>>>(parseState.GetInput(5));
-            // Bounds are kept as lists rather than sets, so their order and any repeats reach
-            // makeComponent unchanged.
-            var bounds = UnboxGeneric<FSharpList<Tuple<FSharpSet<Components.Cond>, FSharpList<long>>>>(parseState.GetInput(6));
-            var scales = UnboxGeneric<FSharpList<FSharpSet<Components.SpeciesScale>>>(parseState.GetInput(7));
-            return ParseHelper.makeComponent(an, reactions, ln, rln, bounds, scales);
+            var invariants = UnboxGeneric<FSharpSet<Tuple<FSharpSet<Components.Cond>, FSharpSet<Components.Cond>, bool>>>(parseState.GetInput(4));
+            var goals = UnboxGeneric<FSharpSet<Tuple<FSharpSet<Components.Cond>, FSharpSet<Components.Cond>, bool>>>(parseState.GetInput(5));
+            // Terminal cases are kept as lists rather than sets, so their order and any repeats
+            // reach makeComponent unchanged.
+            var terminal = UnboxGeneric<FSharpList<Tuple<FSharpSet<Components.Cond>, FSharpList<long>>>>(parseState.GetInput(6));
+            var bounds = UnboxGeneric<FSharpList<FSharpSet<Components.SpeciesScale>>>(parseState.GetInput(7));
+            return ParseHelper.makeComponent(name, reactions, invariants, goals, terminal, bounds);
         }
 
         internal static readonly BuildComponent Instance = new BuildComponent();
@@ -357,11 +351,11 @@ public static partial class Parser
         /// </summary>
         public override object Invoke(IParseState parseState)
         {
-            var an = (string)parseState.GetInput(1);
-            var rn = (string)parseState.GetInput(5);
-            var ln = (string)parseState.GetInput(7);
-            var rln = UnboxGeneric<FSharpSet<Tuple<FSharpSet<Components.Cond>, FSharpSet<Components.Cond>, bool>>>(parseState.GetInput(9));
-            return ParseHelper.makeComposition(an, rn, ln, rln);
+            var name = (string)parseState.GetInput(1);
+            var first = (string)parseState.GetInput(5);
+            var second = (string)parseState.GetInput(7);
+            var invariants = UnboxGeneric<FSharpSet<Tuple<FSharpSet<Components.Cond>, FSharpSet<Components.Cond>, bool>>>(parseState.GetInput(9));
+            return ParseHelper.makeComposition(name, first, second, invariants);
         }
 
         internal static readonly BuildComposition Instance = new BuildComposition();
