@@ -34,9 +34,9 @@ public static class ParseHelper {
        var v = tupledArg.Item2;
        // Each terminal id must match a reaction in this component, or Find throws
        // KeyNotFoundException.
-       return new Tuple<FSharpSet<Components.Cond>, FSharpList<Reactions.Reaction>>(k, ListModule.Map(FSharpFunc<long, Reactions.Reaction>.FromConverter(id_1 => ListModule.Find(FSharpFunc<Reactions.Reaction, bool>.FromConverter(rxn => rxn.id == (int)id_1), rxnList)), v));
+       return new Tuple<FSharpSet<Components.Cond>, FSharpList<Reactions.Reaction>>(k, ListModule.Map(FSharpFunc<long, Reactions.Reaction>.FromConverter(id => ListModule.Find(FSharpFunc<Reactions.Reaction, bool>.FromConverter(rxn => rxn.id == (int)id), rxnList)), v));
     }), terminalNamed);
-    var comp = new Components.Component(name, new FSharpSet<Reactions.Reaction>(reactions), new FSharpSet<Tuple<FSharpSet<Components.Cond>, FSharpSet<Components.Cond>, bool>>(invariants), new FSharpSet<Tuple<FSharpSet<Components.Cond>, FSharpSet<Components.Cond>, bool>>(goals), new FSharpSet<Tuple<FSharpSet<Components.Cond>, FSharpList<Reactions.Reaction>>>(terminals), bounds, null);
+    var comp = new Components.Component(name, reactions, invariants, goals, new FSharpSet<Tuple<FSharpSet<Components.Cond>, FSharpList<Reactions.Reaction>>>(terminals), bounds, null);
     // Add throws on a duplicate component name, so each name registers once.
     components.Add(name, comp);
     return comp;
@@ -62,7 +62,6 @@ public static class ParseHelper {
     return ListModule.Map(FSharpFunc<int, FSharpSet<Components.SpeciesScale>>.FromConverter((i) => {
        var inBounds = ListModule.Filter(FSharpFunc<Tuple<string, FSharpList<Tuple<Components.SpeciesScale, Components.StartEnd>>>, bool>.FromConverter((tupledArg) => {
           var k = tupledArg.Item1;
-          var v = tupledArg.Item2;
           return names[k] == i;
        }), boundSet);
        // An empty F# list has a null TailOrNull, so this tests for no bounds entry.
@@ -70,8 +69,8 @@ public static class ParseHelper {
           return new FSharpSet<Components.SpeciesScale>(FSharpList<Components.SpeciesScale>.Cons(new Components.SpeciesScale(BigInteger.One, i), FSharpList<Components.SpeciesScale>.Empty));
        } else {
           // Only the first entry for a species is used. Later duplicates are ignored.
-          var start = inBounds.HeadOrDefault.Item2;
-          return new FSharpSet<Components.SpeciesScale>(ListModule.Map(FSharpFunc<Tuple<Components.SpeciesScale, Components.StartEnd>, Components.SpeciesScale>.FromConverter(tupledArg => tupledArg.Item1), start));
+          var scales = inBounds.HeadOrDefault.Item2;
+          return new FSharpSet<Components.SpeciesScale>(ListModule.Map(FSharpFunc<Tuple<Components.SpeciesScale, Components.StartEnd>, Components.SpeciesScale>.FromConverter(tupledArg => tupledArg.Item1), scales));
        }
     }), SeqModule.ToList(Operators.CreateSequence(OperatorIntrinsics.RangeInt32(0, 1, names.Count - 1))));
   }

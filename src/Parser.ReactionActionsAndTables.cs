@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Numerics;
 using FSharp.Text.Parsing;
 using Microsoft.FSharp.Collections;
@@ -157,7 +156,7 @@ public static partial class Parser
             Reactions.Reaction reaction = (Reactions.Reaction)parseState.GetInput(1);
             // A one-element list becomes a set, which is the base case that AddReactionToSet
             // grows.
-            return new FSharpSet<Reactions.Reaction>((IEnumerable<Reactions.Reaction>)FSharpList<Reactions.Reaction>.Cons(reaction, FSharpList<Reactions.Reaction>.Empty));
+            return new FSharpSet<Reactions.Reaction>(FSharpList<Reactions.Reaction>.Cons(reaction, FSharpList<Reactions.Reaction>.Empty));
         }
 
         internal static readonly SingleReactionSet Instance = new SingleReactionSet();
@@ -463,7 +462,6 @@ public static partial class Parser
 
         public override Unit Invoke(ParseErrorContext<token> ctxt)
         {
-            string message = ctxt.Message;
             // F# unit is represented as null, so returning null counts as a normal return of unit.
             return null;
         }
@@ -487,11 +485,11 @@ public static partial class Parser
     {
         switch (t.Tag)
         {
-            case 27:
+            case token.Tags.NamePrime:
                 return ((token.NamePrime)t).item;
-            case 28:
+            case token.Tags.Name:
                 return ((token.Name)t).item;
-            case 29:
+            case token.Tags.Count:
                 return ((token.Count)t).item;
             default:
                 return null;
