@@ -258,7 +258,7 @@ public static partial class Components
             }
 
             // Only reachable when called on a null receiver; two nulls are considered equal.
-            return !(obj != null);
+            return obj == null;
         }
 
         [DebuggerNonUserCode]
@@ -277,7 +277,7 @@ public static partial class Components
                 return false;
             }
 
-            return !(obj != null);
+            return obj == null;
         }
 
         [DebuggerNonUserCode]
@@ -344,9 +344,7 @@ public static partial class Components
                         return num;
                     }
 
-                    int num2 = speciesId;
-                    int num3 = obj.speciesId;
-                    return Operators.Compare(num2, num3);
+                    return Operators.Compare(speciesId, obj.speciesId);
                 }
 
                 return 1;
@@ -387,9 +385,7 @@ public static partial class Components
                         return num;
                     }
 
-                    int num2 = speciesId;
-                    int num3 = other.speciesId;
-                    return Operators.Compare(num2, num3);
+                    return Operators.Compare(speciesId, other.speciesId);
                 }
 
                 return 1;
@@ -446,7 +442,7 @@ public static partial class Components
                 return false;
             }
 
-            return !(obj != null);
+            return obj == null;
         }
 
         [DebuggerNonUserCode]
@@ -470,7 +466,7 @@ public static partial class Components
                 return false;
             }
 
-            return !(obj != null);
+            return obj == null;
         }
 
         [DebuggerNonUserCode]
@@ -655,7 +651,7 @@ public static partial class Components
                 return false;
             }
 
-            return !(obj != null);
+            return obj == null;
         }
 
         [DebuggerNonUserCode]
@@ -674,7 +670,7 @@ public static partial class Components
                 return false;
             }
 
-            return !(obj != null);
+            return obj == null;
         }
 
         [DebuggerNonUserCode]
@@ -760,9 +756,7 @@ public static partial class Components
                         return num2;
                     }
 
-                    int num3 = modulus;
-                    int num4 = obj.modulus;
-                    return Operators.Compare(num3, num4);
+                    return Operators.Compare(modulus, obj.modulus);
                 }
 
                 return 1;
@@ -814,9 +808,7 @@ public static partial class Components
                         return num2;
                     }
 
-                    int num3 = modulus;
-                    int num4 = other.modulus;
-                    return Operators.Compare(num3, num4);
+                    return Operators.Compare(modulus, other.modulus);
                 }
 
                 return 1;
@@ -878,7 +870,7 @@ public static partial class Components
                 return false;
             }
 
-            return !(obj != null);
+            return obj == null;
         }
 
         [DebuggerNonUserCode]
@@ -905,7 +897,7 @@ public static partial class Components
                 return false;
             }
 
-            return !(obj != null);
+            return obj == null;
         }
 
         [DebuggerNonUserCode]
@@ -1068,7 +1060,7 @@ public static partial class Components
                 return false;
             }
 
-            return !(obj != null);
+            return obj == null;
         }
 
         [DebuggerNonUserCode]
@@ -1090,7 +1082,7 @@ public static partial class Components
                 return false;
             }
 
-            return !(obj != null);
+            return obj == null;
         }
 
         [DebuggerNonUserCode]
@@ -1351,7 +1343,7 @@ public static partial class Components
                 return false;
             }
 
-            return !(obj != null);
+            return obj == null;
         }
 
         [DebuggerNonUserCode]
@@ -1400,7 +1392,7 @@ public static partial class Components
                 return false;
             }
 
-            return !(obj != null);
+            return obj == null;
         }
 
         [DebuggerNonUserCode]

@@ -150,7 +150,7 @@ public static class Reactions
                 return false;
             }
 
-            return !(obj != null);
+            return obj == null;
         }
 
         [DebuggerNonUserCode]
