@@ -24,7 +24,7 @@ public static partial class Parser
                     {
                         switch (Tag)
                         {
-                            case 27:
+                            case Tags.NamePrime:
                                 {
                                     NamePrime namePrime = (NamePrime)this;
                                     NamePrime namePrime2 = (NamePrime)obj;
@@ -32,13 +32,13 @@ public static partial class Parser
                                     // does not depend on the current culture.
                                     return string.CompareOrdinal(namePrime.item, namePrime2.item);
                                 }
-                            case 28:
+                            case Tags.Name:
                                 {
                                     Name name = (Name)this;
                                     Name name2 = (Name)obj;
                                     return string.CompareOrdinal(name.item, name2.item);
                                 }
-                            case 29:
+                            case Tags.Count:
                                 {
                                     Count count = (Count)this;
                                     Count count2 = (Count)obj;
@@ -91,19 +91,19 @@ public static partial class Parser
                     {
                         switch (Tag)
                         {
-                            case 27:
+                            case Tags.NamePrime:
                                 {
                                     NamePrime namePrime = (NamePrime)this;
                                     NamePrime namePrime2 = (NamePrime)obj2;
                                     return string.CompareOrdinal(namePrime.item, namePrime2.item);
                                 }
-                            case 28:
+                            case Tags.Name:
                                 {
                                     Name name = (Name)this;
                                     Name name2 = (Name)obj2;
                                     return string.CompareOrdinal(name.item, name2.item);
                                 }
-                            case 29:
+                            case Tags.Count:
                                 {
                                     Count count = (Count)this;
                                     Count count2 = (Count)obj2;
@@ -135,10 +135,10 @@ public static partial class Parser
                 int num = 0;
                 switch (Tag)
                 {
-                    case 27:
+                    case Tags.NamePrime:
                         {
                             NamePrime namePrime = (NamePrime)this;
-                            num = 27;
+                            num = Tags.NamePrime;
                             string text = namePrime.item;
                             // A null name hashes as 0, matching Equals, where two null items
                             // compare equal through string.Equals.
@@ -150,19 +150,19 @@ public static partial class Parser
                             num = -1640531527 + (num3 + ((num << 6) + (num >> 2)));
                             return num;
                         }
-                    case 28:
+                    case Tags.Name:
                         {
                             Name name = (Name)this;
-                            num = 28;
+                            num = Tags.Name;
                             string text = name.item;
                             int num5 = (text == null) ? 0 : text.GetHashCode();
                             num = -1640531527 + (num5 + ((num << 6) + (num >> 2)));
                             return num;
                         }
-                    case 29:
+                    case Tags.Count:
                         {
                             Count count = (Count)this;
-                            num = 29;
+                            num = Tags.Count;
                             long item = count.item;
                             // A long is folded to 32 bits by XOR of its low and high halves, so
                             // Count 0 and Count -1 both fold to 0 here. For item = 5 the fold is
@@ -200,7 +200,7 @@ public static partial class Parser
                     {
                         switch (Tag)
                         {
-                            case 27:
+                            case Tags.NamePrime:
                                 {
                                     NamePrime namePrime = (NamePrime)this;
                                     NamePrime namePrime2 = (NamePrime)token;
@@ -208,13 +208,13 @@ public static partial class Parser
                                     // ordinal ordering in CompareTo.
                                     return string.Equals(namePrime.item, namePrime2.item);
                                 }
-                            case 28:
+                            case Tags.Name:
                                 {
                                     Name name = (Name)this;
                                     Name name2 = (Name)token;
                                     return string.Equals(name.item, name2.item);
                                 }
-                            case 29:
+                            case Tags.Count:
                                 {
                                     Count count = (Count)this;
                                     Count count2 = (Count)token;
@@ -244,19 +244,19 @@ public static partial class Parser
                     {
                         switch (Tag)
                         {
-                            case 27:
+                            case Tags.NamePrime:
                                 {
                                     NamePrime namePrime = (NamePrime)this;
                                     NamePrime namePrime2 = (NamePrime)obj;
                                     return string.Equals(namePrime.item, namePrime2.item);
                                 }
-                            case 28:
+                            case Tags.Name:
                                 {
                                     Name name = (Name)this;
                                     Name name2 = (Name)obj;
                                     return string.Equals(name.item, name2.item);
                                 }
-                            case 29:
+                            case Tags.Count:
                                 {
                                     Count count = (Count)this;
                                     Count count2 = (Count)obj;
@@ -285,7 +285,7 @@ public static partial class Parser
             return false;
         }
         [Serializable]
-        [DebuggerTypeProxy(typeof(StringTokenProxy))]
+        [DebuggerTypeProxy(typeof(NamePrimeTokenProxy))]
         [DebuggerDisplay("{__DebugDisplay(),nq}")]
         public class NamePrime : token
         {
@@ -293,7 +293,7 @@ public static partial class Parser
             internal readonly string item;
             [DebuggerNonUserCode]
             internal NamePrime(string item)
-                : base(27)
+                : base(Tags.NamePrime)
             {
                 // The name is stored as given; null is not rejected, and the hashing and
                 // comparison code tolerates it.
@@ -319,7 +319,7 @@ public static partial class Parser
             internal readonly string item;
             [DebuggerNonUserCode]
             internal Name(string item)
-                : base(28)
+                : base(Tags.Name)
             {
                 this.item = item;
             }
@@ -343,7 +343,7 @@ public static partial class Parser
             internal readonly long item;
             [DebuggerNonUserCode]
             internal Count(long item)
-                : base(29)
+                : base(Tags.Count)
             {
                 this.item = item;
             }
@@ -361,12 +361,12 @@ public static partial class Parser
         /// <summary>
         /// Debugger view for NamePrime that shows the wrapped string as Item.
         /// </summary>
-        internal class StringTokenProxy
+        internal class NamePrimeTokenProxy
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
             internal NamePrime _obj;
             [DebuggerNonUserCode]
-            public StringTokenProxy(NamePrime obj)
+            public NamePrimeTokenProxy(NamePrime obj)
             {
                 _obj = obj;
             }
