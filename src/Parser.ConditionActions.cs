@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Diagnostics;
 using FSharp.Text.Parsing;
 using Microsoft.FSharp.Collections;
